@@ -41,6 +41,14 @@ public static class Example
 			+ (counter == null ? "" : "; counter " + counter.text));
 	}
 
+	// An object the scene holds hidden, such as a panel.
+	public static GameObject Hidden(string name)
+	{
+		GameObject go = new GameObject(name);
+		go.SetActive(false);
+		return go;
+	}
+
 	// The scene's sound objects.
 	public static void Sounds()
 	{
@@ -54,12 +62,10 @@ public static class Example
 	{
 		SceneManager.LoadScene(typeof(T).Name);
 		Sounds();
-		GameObject finish = new GameObject("Finish");
-		finish.SetActive(false);
+		GameObject finish = Hidden("Finish");
 		// Only the 20-tile puzzles count moves, on a hud.
 		bool counted = typeof(T) != typeof(Electro);
-		GameObject lose = counted ? new GameObject("outOfMovesPanel") : null, hud = counted ? new GameObject("hudPanel") : null;
-		lose?.SetActive(false);
+		GameObject lose = counted ? Hidden("outOfMovesPanel") : null, hud = counted ? new GameObject("hudPanel") : null;
 		Text counter = counted ? Make<Text>("counterText") : null;
 		GameObject list = Make<L>("List").gameObject;
 		GameObject[] tiles = new GameObject[size + 1];
@@ -149,8 +155,7 @@ public static class Example
 		// A chest panel that opens a card page.
 		Sounds();
 		Restart chest = Make<Restart>("Cube1");
-		chest.cubePanel = new GameObject("cubePanel");
-		chest.cubePanel.SetActive(false);
+		chest.cubePanel = Hidden("cubePanel");
 		Tap(chest.gameObject);
 
 		// The first-run panel, before and after "qwe".
@@ -159,8 +164,7 @@ public static class Example
 			Sounds();
 			Witart first = Make<Witart>("qwe");
 			first.Purch = new GameObject("Purch");
-			first.mainPanel = new GameObject("mainPanel");
-			first.mainPanel.SetActive(false);
+			first.mainPanel = Hidden("mainPanel");
 			first.gameObject.SendMessage("Start");
 			Show("Witart start " + run);
 			if (run == 1)

@@ -24,13 +24,6 @@ public class JobTests
 
 	static string Scene => SceneManager.GetActiveScene().name;
 
-	static GameObject Hidden(string name)
-	{
-		GameObject go = new GameObject(name);
-		go.SetActive(false);
-		return go;
-	}
-
 	[Fact]
 	public void StartMenuPlaysPartyAndPlayOpensTheFirstArena()
 	{
