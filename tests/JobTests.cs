@@ -58,30 +58,27 @@ public class JobTests
 		Assert.Equal("Arena3", Scene);
 	}
 
-	[Fact]
-	public void CardOpensItsPageWithAnAdAndCloseGoesBack()
+	[Theory]
+	[InlineData("Card2", "Bomber", 1)]
+	[InlineData("Card1", "Strilaa", 0)]
+	public void CardOpensItsPageWithAnAdOrNone(string name, string page, int adsShown)
 	{
-		GameObject card = Make<Butons>("Card2").gameObject;
+		GameObject card = Make<Butons>(name).gameObject;
 		card.SendMessage("Start");
 		int ads = Advertisement.showCount;
 		Tap(card);
-		Assert.Equal("Bomber", Scene);
+		Assert.Equal(page, Scene);
 		Assert.True(Playing("Click Audio"));
-		Assert.Equal(ads + 1, Advertisement.showCount);
-		Sounds();
-		Tap(Make<Butons>("Close").gameObject);
-		Assert.Equal("Srart", Scene);
-		Assert.Equal(ads + 1, Advertisement.showCount);
+		Assert.Equal(ads + adsShown, Advertisement.showCount);
 	}
 
 	[Fact]
-	public void Card1OpensItsPageWithNoAd()
+	public void CloseGoesBackToTheStartScene()
 	{
-		GameObject card = Make<Butons>("Card1").gameObject;
-		card.SendMessage("Start");
 		int ads = Advertisement.showCount;
-		Tap(card);
-		Assert.Equal("Strilaa", Scene);
+		Tap(Make<Butons>("Close").gameObject);
+		Assert.Equal("Srart", Scene);
+		Assert.True(Playing("Click Audio"));
 		Assert.Equal(ads, Advertisement.showCount);
 	}
 
