@@ -24,13 +24,18 @@ namespace UnityEngine
 		{
 			GameObject.kept.Add((GameObject) target);
 		}
+
+		public static T[] FindObjectsOfType<T>() where T : Object
+		{
+			return GameObject.objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components).OfType<T>().ToArray();
+		}
 	}
 
 	public class GameObject : Object
 	{
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		internal static readonly List<GameObject> kept = new List<GameObject>();
-		readonly List<Component> components = new List<Component>();
+		internal readonly List<Component> components = new List<Component>();
 
 		public GameObject(string name)
 		{
@@ -50,7 +55,7 @@ namespace UnityEngine
 		public bool activeSelf { get; private set; } = true;
 		public Transform transform { get; }
 
-		bool activeInHierarchy => activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
+		internal bool activeInHierarchy => activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
 		internal bool IsChildOf(GameObject other)
 		{

@@ -162,8 +162,9 @@ public class JobTests
 		GameObject copy = Make<Dews>("Music").gameObject;
 		copy.tag = "Audio";
 		copy.SendMessage("Start");
+		Make<Lala>("Lala").gameObject.SendMessage("Start");
 		Assert.Same(music, GameObject.FindGameObjectsWithTag("Audio").Single());
-		Assert.Same(lala, GameObject.Find("Lala"));
+		Assert.Same(lala, Object.FindObjectsOfType<Lala>().Single().gameObject);
 		Object.Destroy(music);
 		Object.Destroy(lala);
 	}

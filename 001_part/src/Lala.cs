@@ -7,8 +7,15 @@ public class Lala : MonoBehaviour {
 	// Use this for initialization
 	private void Start()
 	{
-		// Persists with no duplicate check, so reloading its scene adds another copy.
-		DontDestroyOnLoad(gameObject);
+		// The first copy persists; a copy in a reloaded scene counts two and destroys itself.
+		if (FindObjectsOfType<Lala>().Length == 1)
+		{
+			DontDestroyOnLoad(gameObject);
+		}
+		else
+		{
+			Destroy(gameObject);
+		}
 
     }
 }
