@@ -172,7 +172,6 @@ public class Butons : MonoBehaviour
                 GameObject.Find("Click Audio").GetComponent<AudioSource>().Play();
                 SceneManager.LoadScene("Bobm");
                 ShowAd();
-                ShowAd();
                 break;
                 // No ad is requested for this card.
                 case "Card23":
