@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class Levels : MonoBehaviour
@@ -13,14 +12,14 @@ public class Levels : MonoBehaviour
 	{
 		// The saved key is this object's name; only the value 1 counts as completed, and an
 		// unsaved key reads as 0.
-		if (PlayerPrefs.GetInt(((UnityEngine.Object) gameObject).name) == 1)
+		if (PlayerPrefs.GetInt(gameObject.name) == 1)
 		{
 			gameObject.SetActive(false);
 		}
 		else
 		{
 			// Find returns null when no card path matches, so SetActive would then throw.
-			UnityEngine.GameObject.Find(RuntimeServices.op_Addition("GameObject/Card", ((UnityEngine.Object) gameObject).name)).SetActive(false);
+			GameObject.Find("GameObject/Card" + gameObject.name).SetActive(false);
 		}
 	}
 
